@@ -55,7 +55,6 @@ namespace UnityEngine
 	public struct Vector3
 	{
 		public static readonly Vector3 zero;
-		public float x, y, z;
 	}
 
 	public struct Rect
