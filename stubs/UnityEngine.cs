@@ -26,8 +26,13 @@ namespace UnityEngine
 		public void StartCoroutine(string methodName)
 		{
 			Console.WriteLine("start coroutine " + methodName);
-			var method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			((IEnumerator)method.Invoke(this, null)).MoveNext();
+			((IEnumerator)Call(methodName)).MoveNext();
+		}
+
+		// How the engine reaches a script's methods: by name, public or not.
+		internal object Call(string methodName)
+		{
+			return GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 
