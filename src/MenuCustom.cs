@@ -50,7 +50,7 @@ public class MenuCustom : MonoBehaviour {
 		{
 			GUI.skin = skin;
 		}
-		skin.label.alignment = TextAnchor.MiddleCenter;
+		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 
 		// Font size follows screen height, so on a 1080-pixel-tall screen 1080 * 0.08 = 86.4
 		// rounds to 86.
@@ -75,7 +75,7 @@ public class MenuCustom : MonoBehaviour {
 		// The logo stays a fixed 800 by 200 pixels, centred horizontally, whatever the screen
 		// size.
 		GUI.DrawTexture (new Rect ((Screen.width/2)-400, 0, 800, 200), logoGame);
-		skin.label.fontSize = 14;
+		GUI.skin.label.fontSize = 14;
 		GUI.Label (new Rect(Screen.width/2-250, Screen.height -55, 500, 50), "");
 	}
 }

@@ -152,7 +152,8 @@ namespace UnityEngine
 
 	public static class GUI
 	{
-		public static GUISkin skin;
+		// The engine's default skin until a script sets its own.
+		public static GUISkin skin = new GUISkin();
 
 		public static bool Button(Rect position, string text, GUIStyle style)
 		{

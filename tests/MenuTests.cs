@@ -21,6 +21,11 @@ public class MenuTests {
 	public void MenuScreenDrawsButtonsLogoAndLabel()
 	{
 		Assert.Equal(Frame, Run("\n"));
+		// With no skin assigned in the scene, the menu is still drawn.
+		var output = new StringWriter();
+		System.Console.SetOut(output);
+		new MenuCustom { textStyle = new UnityEngine.GUIStyle(), logoGame = new UnityEngine.Texture2D { name = "logo" } }.OnGUI();
+		Assert.Equal(Frame, output.ToString());
 	}
 
 	[Fact]
